@@ -1,0 +1,40 @@
+using UnityEngine;
+using System;
+[System.Serializable]
+public partial class screenshot_177 : MonoBehaviour
+{
+	public screenshot_177 ()
+	{
+		resWidth = 4096;
+		resHeight = 2232;
+	}
+	
+	public virtual void  Update ()
+	{
+		if(Input.GetKeyDown("k"))
+		{
+			RenderTexture rt = new RenderTexture(resWidth, resHeight, 24);
+			((Camera) GetComponent(typeof(Camera))).targetTexture = rt;
+			Texture2D screenShot = new Texture2D(resWidth, resHeight, TextureFormat.RGB24, false);
+			((Camera) GetComponent(typeof(Camera))).Render();
+			// ReadPixels copies from the active render texture, so rt must be active here and
+			// released afterwards.
+			RenderTexture.active = rt;
+			((Texture2D) screenShot).ReadPixels(new Rect(0, 0, resWidth, resHeight), 0, 0);
+			RenderTexture.active = null;
+			((Camera) GetComponent(typeof(Camera))).targetTexture = null;
+			UnityEngine.Object.Destroy(rt);
+			byte[] bytes = ((Texture2D) screenShot).EncodeToPNG();
+			// CreateDirectory does nothing if the folder already exists.
+			System.IO.Directory.CreateDirectory(Application.dataPath + "/screenshots");
+			// The timestamp has one-second resolution, so two presses within the same second
+			// overwrite one file.
+			System.IO.File.WriteAllBytes(Application.dataPath + "/screenshots/screen"+DateTime.Now.ToString("dd-MM-yyyy_HH-mm-ss")+".png" ,bytes);
+		}
+	}
+	
+	public virtual void  Main ()
+	{
+	}
+	
+}
