@@ -3,6 +3,7 @@ using System;
 [System.Serializable]
 public partial class screenshot_177 : MonoBehaviour
 {
+	public int resWidth, resHeight;
 	public screenshot_177 ()
 	{
 		resWidth = 4096;
