@@ -28,9 +28,7 @@ public partial class screenshot_177 : MonoBehaviour
 			byte[] bytes = ((Texture2D) screenShot).EncodeToPNG();
 			// CreateDirectory does nothing if the folder already exists.
 			System.IO.Directory.CreateDirectory(Application.dataPath + "/screenshots");
-			// The timestamp has one-second resolution, so two presses within the same second
-			// overwrite one file.
-			System.IO.File.WriteAllBytes(Application.dataPath + "/screenshots/screen"+DateTime.Now.ToString("dd-MM-yyyy_HH-mm-ss")+".png" ,bytes);
+			System.IO.File.WriteAllBytes(Application.dataPath + "/screenshots/screen"+DateTime.Now.ToString("dd-MM-yyyy_HH-mm-ss-fff")+".png" ,bytes);
 		}
 	}
 	
