@@ -26,6 +26,7 @@ public partial class screenshot_177 : MonoBehaviour
 			((Camera) GetComponent(typeof(Camera))).targetTexture = null;
 			UnityEngine.Object.Destroy(rt);
 			byte[] bytes = ((Texture2D) screenShot).EncodeToPNG();
+			UnityEngine.Object.Destroy(screenShot);
 			// CreateDirectory does nothing if the folder already exists.
 			System.IO.Directory.CreateDirectory(Application.dataPath + "/screenshots");
 			System.IO.File.WriteAllBytes(Application.dataPath + "/screenshots/screen"+DateTime.Now.ToString("dd-MM-yyyy_HH-mm-ss-fff")+".png" ,bytes);
