@@ -21,11 +21,11 @@ public partial class screenshot_177 : MonoBehaviour
 			// ReadPixels copies from the active render texture, so rt must be active here and
 			// released afterwards.
 			RenderTexture.active = rt;
-			((Texture2D) screenShot).ReadPixels(new Rect(0, 0, resWidth, resHeight), 0, 0);
+			screenShot.ReadPixels(new Rect(0, 0, resWidth, resHeight), 0, 0);
 			RenderTexture.active = null;
 			((Camera) GetComponent(typeof(Camera))).targetTexture = null;
 			UnityEngine.Object.Destroy(rt);
-			byte[] bytes = ((Texture2D) screenShot).EncodeToPNG();
+			byte[] bytes = screenShot.EncodeToPNG();
 			UnityEngine.Object.Destroy(screenShot);
 			// CreateDirectory does nothing if the folder already exists.
 			System.IO.Directory.CreateDirectory(Application.dataPath + "/screenshots");
